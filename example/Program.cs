@@ -1,0 +1,4 @@
+using System;
+using LuckyPickerWpf;
+
+Console.WriteLine(WinTheme.IsLight() ? "light" : "dark");
